@@ -10,7 +10,7 @@ namespace Rewriter
     public class Form3 : Form
     {
         private const int Unset = -1;
-        private static int _0_;
+        private static int _LineNumber_;
 
         public Form3()
         {
@@ -375,12 +375,12 @@ namespace Rewriter
                 else
                 {
                     __StArray_ = textBox1.Lines;
-                    // Loop runs 1..Length and indexes with _0_ - 1; a three-line box gives indexes
+                    // Loop runs 1..Length and indexes with _LineNumber_ - 1; a three-line box gives indexes
                     // 0, 1, 2. The counter is a static field, so it is shared by every Form3
                     // instance.
-                    for (_0_ = 1; _0_ <= __StArray_.Length; _0_++)
+                    for (_LineNumber_ = 1; _LineNumber_ <= __StArray_.Length; _LineNumber_++)
                     {
-                        _Set_ += "\t" + __StArray_[_0_ - 1] + "\r\n";
+                        _Set_ += "\t" + __StArray_[_LineNumber_ - 1] + "\r\n";
                     }
                     _Set_ += "<>\r\n";
                 }
@@ -391,9 +391,9 @@ namespace Rewriter
                 else
                 {
                     __StArray_ = textBox2.Lines;
-                    for (_0_ = 1; _0_ <= __StArray_.Length; _0_++)
+                    for (_LineNumber_ = 1; _LineNumber_ <= __StArray_.Length; _LineNumber_++)
                     {
-                        _Set_ += "\t" + __StArray_[_0_ - 1] + "\r\n";
+                        _Set_ += "\t" + __StArray_[_LineNumber_ - 1] + "\r\n";
                     }
                     _Set_ += "<>\r\n";
                 }
