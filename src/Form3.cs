@@ -9,7 +9,6 @@ namespace Rewriter
 {
     public class Form3 : Form
     {
-        private const int Unset = -1;
         private static int _LineNumber_;
 
         public Form3()
