@@ -69,7 +69,6 @@ namespace Rewriter
             Form1._Form3MultilineCheckBoxChecked_ = MultilineCheckBox.Checked;
             Form1._Form3SinglelineCheckBoxChecked_ = SinglelineCheckBox.Checked;
             Form1._Form3TopCheckBoxChecked_ = TopCheckBox.Checked;
-            Form1._Form3TopCheckBoxChecked_ = TopCheckBox.Checked;
             Form1._Form3Spaces_ = SpacesTextBox.Text;
             Form1._Form3Newline_ = NewlineComboBox.SelectedIndex;
             Form1._Form3MultilineHeight_ = _Form3MultilineHeight_;
