@@ -430,7 +430,7 @@ namespace Rewriter
                 // Keeps search and replacement boxes at equal height. The catch swallows the
                 // exception SplitterDistance throws when the window is too small for the computed
                 // value.
-                splitContainer1.SplitterDistance = Convert.ToInt32(splitContainer1.Height / 2 - 1);
+                splitContainer1.SplitterDistance = splitContainer1.Height / 2 - 1;
 
                 // Only the height chosen while in multi-line mode is remembered. Heights from
                 // modes 1 to 3 are fixed at 255 and are not saved.
